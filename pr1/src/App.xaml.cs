@@ -1,7 +1,4 @@
 using System.Windows;
-using System.Windows.Controls;
-using System.Windows.Markup;
-using System.Windows.Media.Animation;
 namespace pr1 {
     /// <summary>
     /// Логика взаимодействия для App.xaml

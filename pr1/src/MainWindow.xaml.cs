@@ -1,9 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Windows;
-using System.Windows.Controls;
-using System.Windows.Markup;
-using System.Windows.Media.Animation;
 using Microsoft.Win32;
 using System.Linq;
 namespace pr1 {
@@ -40,10 +37,10 @@ namespace pr1 {
         private void Button_Click_Filter(object sender, RoutedEventArgs e)
         {
             // This assignment is replaced two lines later.
-            listBox.ItemsSource = (IEnumerable<ClassLibrary1.TestItem>)test.list;
+            listBox.ItemsSource = test.list;
             String sample = textBox.Text;
             // Contains is case-sensitive, and an empty filter text matches every item.
-            IEnumerable<ClassLibrary1.TestItem> results = ((IEnumerable<ClassLibrary1.TestItem>)test.list).Where(item => item.text.Contains(sample));
+            IEnumerable<ClassLibrary1.TestItem> results = test.list.Where(item => item.text.Contains(sample));
             listBox.ItemsSource = results;
         }
 
