@@ -31,7 +31,7 @@ namespace pr1
                     for (int i = 0; i < s1.GetLength(0); i++)
                         for (int j = 0; j < s1.GetLength(1); j++)
                         {
-                            if (char.ToUpper(s1[i, j]) == char.ToUpper(s2[k]) || char.ToUpper(s1[i, j]) == char.ToUpper(s2[k]))
+                            if (char.ToUpper(s1[i, j]) == char.ToUpper(s2[k]))
                             {
                                 x += Convert.ToString(i);
                                 b += Convert.ToString(j);
@@ -52,8 +52,8 @@ namespace pr1
             // output is "FA". There is one pair per letter, so q matches the register entries.
             for (int q = 0, i = 0; i < input1.Length; i += 2, q++)
             {
-                iIndex = Convert.ToInt32(input1[i] - 48);
-                jIndex = Convert.ToInt32(input1[i + 1] - 48);
+                iIndex = input1[i] - 48;
+                jIndex = input1[i + 1] - 48;
                 if (!register[q])
                     s5 += char.ToLower(s1[jIndex, iIndex]);
                 else
